@@ -1,0 +1,45 @@
+using UnityEngine;
+
+public class PlayerController_3 : MonoBehaviour
+{
+    private const float LAND_DISTACE = 1.0f;
+    private Rigidbody controller;
+    private float verticalVelocity;
+    private float speed = 7f;
+    private int desiredLane = 1;
+    void Start()
+    {
+        controller = GetComponent<Rigidbody>();
+    }
+    void Update()
+    {
+        if (MobileInpute.Instance.SwipeLeft )
+            MoveLane(false);
+        if (MobileInpute.Instance.SwipeRight)
+            MoveLane(true);
+
+        // The target keeps the current z and sits at x = 0 for the middle lane, or at
+        // ±LAND_DISTACE for the side lanes.
+        Vector3 targetPosition = transform.position.z * Vector3.forward;
+        if (desiredLane == 0)
+            targetPosition += Vector3.left * LAND_DISTACE;
+        else if (desiredLane == 2)
+            targetPosition += Vector3.right * LAND_DISTACE;
+
+        Vector3 moveVector = Vector3.zero;        
+        // Only x is driven, at full speed toward the target; z stays as it is.
+        moveVector.x = (targetPosition - transform.position).normalized.x * speed;
+
+        Vector3 finalPos = transform.position + moveVector * Time.deltaTime;
+        controller.MovePosition(finalPos);
+
+    }
+
+    private void MoveLane(bool goingRight)
+    {
+        // Steps by two, so one swipe jumps to an outer lane; for example, 1 + 2 = 3 is clamped to
+        // 2.
+        desiredLane += (goingRight) ? 2 : -2;
+        desiredLane = Mathf.Clamp(desiredLane, 0, 2);
+    }
+}
