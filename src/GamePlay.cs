@@ -17,6 +17,9 @@ public class GamePlay : MonoBehaviour
 
     void PlayTime()
     {
-       
+        timer.SetActive(false);
+        ground.SetActive(true);
+        coins.SetActive(true);
+        platform.SetActive(true);
     }
 }

@@ -37,9 +37,8 @@ public class PlayerController_3 : MonoBehaviour
 
     private void MoveLane(bool goingRight)
     {
-        // Steps by two, so one swipe jumps to an outer lane; for example, 1 + 2 = 3 is clamped to
-        // 2.
-        desiredLane += (goingRight) ? 2 : -2;
+        // Steps one lane; a swipe beyond an outer lane stays in it.
+        desiredLane += (goingRight) ? 1 : -1;
         desiredLane = Mathf.Clamp(desiredLane, 0, 2);
     }
 }
