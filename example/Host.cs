@@ -29,10 +29,10 @@ public static class Host
     public static void Command(string line)
     {
         string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-        string verb = words.Length > 0 ? words[0] : "";
-        float seconds;
         if (words.Length == 0)
             return;
+        string verb = words[0];
+        float seconds;
         if (verb == "click" && words.Length == 2)
             Click(words[1]);
         else if (verb == "touch" && words.Length == 3)
