@@ -62,8 +62,11 @@ public static class Host
     {
         GameObject go = Find(name);
         Button button = go == null ? null : go.GetComponent<Button>();
+        string cover;
         if (button == null)
             Console.WriteLine("no button named " + name);
+        else if (Scenes.Covers.TryGetValue(name, out cover) && Find(cover).activeSelf)
+            Console.WriteLine(name + " is under " + cover);
         else if (go.activeSelf && button.interactable)
             button.onClick();
         else
@@ -102,7 +105,7 @@ public static class Host
             Engine.Frame();
     }
 
-    /// <summary>Each active object, one a line, with its position, text, button state and colour.</summary>
+    /// <summary>Each active object, one a line, with its position, rotation, text, button state and colour.</summary>
     public static void Show()
     {
         foreach (GameObject go in Engine.Objects)
@@ -110,6 +113,9 @@ public static class Host
             if (!go.activeSelf)
                 continue;
             string line = go.name + " " + go.transform.position;
+            Vector3 angles = go.transform.rotation.eulerAngles;
+            if (angles.x != 0f || angles.y != 0f || angles.z != 0f)
+                line += " rotation " + angles;
             TextMeshProUGUI text = go.GetComponent<TextMeshProUGUI>();
             Button button = go.GetComponent<Button>();
             Renderer renderer = go.GetComponent<Renderer>();

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using TMPro;
@@ -12,6 +13,9 @@ public static class Scenes
     static readonly Color yellow = new Color(1f, 0.92f, 0.016f);
     static readonly Color pink = new Color(1f, 0.4f, 0.7f);
     static readonly Color white = new Color(1f, 1f, 1f);
+
+    /// <summary>Each character's select button, by name, and the lock that lies over it.</summary>
+    public static readonly Dictionary<string, string> Covers = new Dictionary<string, string>();
 
     public static void Register()
     {
@@ -81,7 +85,10 @@ public static class Scenes
             shop.plyerSelected[i] = MakeButton(shop, "Player_" + i + "Selected").GetComponent<Button>();
         }
         for (int i = 1; i < 12; i++)
+        {
             typeof(ShopManager).GetField("lockPlayer" + i).SetValue(shop, MakeButton(shop, "Player_" + i + "_Lock"));
+            Covers["Player_" + i + "Selected"] = "Player_" + i + "_Lock";
+        }
         shop.moneyAmountText = MakeText("MoneyText");
         shop.moneyText1 = MakeText("MoneyText1");
 

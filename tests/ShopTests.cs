@@ -55,6 +55,20 @@ public class ShopTests : SceneTest
     }
 
     [Fact]
+    public void ALockHoldsItsSelectButtonUntilBought()
+    {
+        ShopManager.moneyAmount = 1000;
+        Host.Click("Player_1Selected");
+        AssertPicked(0);
+        Assert.Equal(0, PlayerPrefs.GetInt("SavePlayersArray"));
+        Assert.Equal(1000, ShopManager.moneyAmount);
+
+        Host.Click("Player_1_Lock");
+        Host.Click("Player_1Selected");
+        AssertPicked(1);
+    }
+
+    [Fact]
     public void MoneyIsSavedAndShownEveryFrame()
     {
         ShopManager.moneyAmount = 42;

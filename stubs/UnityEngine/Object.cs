@@ -161,9 +161,17 @@ namespace UnityEngine
         public Vector3 position;
         public Quaternion rotation;
 
+        /// <summary>Adds the angles; each one is kept within 0 to 360, as Unity reads them.</summary>
         public void Rotate(float xAngle, float yAngle, float zAngle)
         {
-            rotation.eulerAngles = rotation.eulerAngles + new Vector3(xAngle, yAngle, zAngle);
+            Vector3 e = rotation.eulerAngles + new Vector3(xAngle, yAngle, zAngle);
+            rotation.eulerAngles = new Vector3(Wrap(e.x), Wrap(e.y), Wrap(e.z));
+        }
+
+        static float Wrap(float angle)
+        {
+            angle %= 360f;
+            return angle < 0f ? angle + 360f : angle;
         }
     }
 
