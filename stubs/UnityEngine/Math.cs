@@ -20,7 +20,6 @@ namespace UnityEngine
         public static Vector3 forward { get { return new Vector3(0f, 0f, 1f); } }
         public static Vector3 left { get { return new Vector3(-1f, 0f, 0f); } }
         public static Vector3 right { get { return new Vector3(1f, 0f, 0f); } }
-        public static Vector3 up { get { return new Vector3(0f, 1f, 0f); } }
 
         /// <summary>The same direction with length 1; zero for a zero vector.</summary>
         public Vector3 normalized

@@ -204,7 +204,7 @@ namespace UnityEngine
 
         internal void Step(float dt)
         {
-            velocity = (velocity + Vector3.up * (-9.81f * dt)) * (1f / (1f + drag * dt));
+            velocity = (velocity + new Vector3(0f, -9.81f * dt, 0f)) * (1f / (1f + drag * dt));
             position = position + velocity * dt;
         }
     }
