@@ -27,8 +27,8 @@ public class PlayerController_3 : MonoBehaviour
             targetPosition += Vector3.right * LAND_DISTACE;
 
         Vector3 moveVector = Vector3.zero;        
-        // Only x is driven, at full speed toward the target; z stays as it is.
-        moveVector.x = (targetPosition - transform.position).normalized.x * speed;
+        // Only x is driven, at full speed toward the target without passing it; z stays as it is.
+        moveVector.x = Mathf.Clamp((targetPosition.x - transform.position.x) / Time.deltaTime, -speed, speed);
 
         Vector3 finalPos = transform.position + moveVector * Time.deltaTime;
         controller.MovePosition(finalPos);

@@ -28,6 +28,15 @@ public class LaneTests : SceneTest
     }
 
     [Fact]
+    public void InTheAirTheBallTakesTheLaneAtFullSpeedAndStopsOnIt()
+    {
+        Host.Swipe(true);
+        Host.Wait(0.2f);
+
+        Assert.Equal(1f, X(), 3);
+    }
+
+    [Fact]
     public void SwipeBeyondTheLastLaneStaysInIt()
     {
         Host.Swipe(true);

@@ -21,16 +21,6 @@ namespace UnityEngine
         public static Vector3 left { get { return new Vector3(-1f, 0f, 0f); } }
         public static Vector3 right { get { return new Vector3(1f, 0f, 0f); } }
 
-        /// <summary>The same direction with length 1; zero for a zero vector.</summary>
-        public Vector3 normalized
-        {
-            get
-            {
-                float length = (float)Math.Sqrt(x * x + y * y + z * z);
-                return length > 1e-5f ? this * (1f / length) : zero;
-            }
-        }
-
         public static Vector3 operator +(Vector3 a, Vector3 b)
         {
             return new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
@@ -107,6 +97,11 @@ namespace UnityEngine
     public static class Mathf
     {
         public static int Clamp(int value, int min, int max)
+        {
+            return value < min ? min : value > max ? max : value;
+        }
+
+        public static float Clamp(float value, float min, float max)
         {
             return value < min ? min : value > max ? max : value;
         }
