@@ -6,9 +6,9 @@ public class Ground : MonoBehaviour
     {
         
     }
-    void OnTriggerEnter(Collider PlayerTag)
+    void OnTriggerEnter(Collider other)
     {
-        if (PlayerTag.tag == "ColorChanger")
+        if (other.tag == "ColorChanger")
         {
             // Only the height changes, to 1; x and z stay where they are.
             transform.position = new Vector3(transform.position.x, 1, transform.position.z);

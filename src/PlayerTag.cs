@@ -59,12 +59,12 @@ public class PlayerTag : MonoBehaviour {
         }
     }
 
-    void OnTriggerEnter(Collider PlayerTag)
+    void OnTriggerEnter(Collider other)
     {
         
         // Ruby is left out here and from the scoring branch, so touching it neither ends the game
         // nor scores.
-        if (PlayerTag.tag != currentColor && PlayerTag.tag != "Platform" && PlayerTag.tag != "Ruby")
+        if (other.tag != currentColor && other.tag != "Platform" && other.tag != "Ruby")
         {
             
             rb.drag = 100;
@@ -79,7 +79,7 @@ public class PlayerTag : MonoBehaviour {
 
             Invoke("GameOverCalled", 1.1f);
         }
-        if(PlayerTag.tag == currentColor || PlayerTag.tag == "Platform")
+        if(other.tag == currentColor || other.tag == "Platform")
         {
             // Replaces the whole velocity with an upward bounce scaled by frame time, which drops
             // any x and z motion.
