@@ -360,7 +360,7 @@ public class ShopManager : MonoBehaviour
     #region Get_Arreys
 
     /// <summary>
-    /// Pick handler for character 0. Each PlayerN Selected method saves its index, disables only
+    /// Pick handler for character 0. Each Player_NSelected method saves its index, disables only
     /// its own button, and shows only its own model and camera, so exactly one of each stays
     /// active. None of them checks whether the character is bought.
     /// </summary>
